@@ -2369,6 +2369,7 @@ namespace WindowsApplication19
                     v16.SetFilePrefix(strFileToRead);
                     v16.SetImageRange(int.Parse(txtImageStartRange.Text.ToString().Trim()), int.Parse(txtImageEndRange.Text.ToString().Trim()));
                     v16.SetDataSpacing(int.Parse(txtDataSpacing1.Text.ToString().Trim()), int.Parse(txtDataSpacing2.Text.ToString().Trim()), int.Parse(txtDataSpacing3.Text.ToString().Trim()));
+                    shifter.SetInput(v16.GetOutput());
                 }
                 if (strFileToRead.LastIndexOf(".vtk") > 0)
                 {

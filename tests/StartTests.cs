@@ -32,7 +32,6 @@ namespace WindowsApplication19.Tests
             Ui.Run(form =>
             {
                 form.exitToolStripMenuItem.PerformClick();
-                Application.DoEvents();
                 Assert.True(form.IsDisposed);
                 Assert.Empty(Application.OpenForms);
             });

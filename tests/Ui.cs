@@ -19,7 +19,6 @@ namespace WindowsApplication19.Tests
         public static void Run(Action<MainForm> steps)
         {
             ExceptionDispatchInfo failure = null;
-            ManualResetEvent done = new ManualResetEvent(false);
             Thread thread = new Thread(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -33,19 +32,28 @@ namespace WindowsApplication19.Tests
                         try { steps(form); }
                         catch (Exception error) { failure = ExceptionDispatchInfo.Capture(error); }
                         if (!form.IsDisposed) form.Close();
-                        done.Set();
+                        Quit();
                     }));
                 };
                 timer.Start();
                 typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
             });
-            // Under Mono a loop whose window was disposed before it quit (File > Exit) may wait on.
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Assert.True(done.WaitOne(TimeSpan.FromMinutes(2)), "the test did not end");
-            thread.Join(TimeSpan.FromSeconds(5));
+            Assert.True(thread.Join(TimeSpan.FromSeconds(30)), "the window's loop did not end");
             if (failure != null) failure.Throw();
+        }
+
+        // Under Mono the quit that ends the loop is lost once its window is disposed (by File > Exit
+        // or Close), and a loop left waiting takes the next window's events: post it to a new window.
+        static void Quit()
+        {
+            Assembly forms = typeof(Form).Assembly;
+            Type message = forms.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = forms.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic,
+                null, new[] { typeof(IntPtr), message, typeof(IntPtr), typeof(IntPtr) }, null);
+            post.Invoke(null, new object[] { new Form().Handle, Enum.ToObject(message, 0x12), IntPtr.Zero, IntPtr.Zero });
         }
 
         public static T Get<T>(this object owner, string name)
@@ -93,7 +101,7 @@ namespace WindowsApplication19.Tests
 
         // Writes a raw volume of X+1 by Y+1 by Z+1 little-endian 16-bit values behind a header,
         // value i being i * step, and loads it with All > Update.
-        public static string Load(this MainForm form, int x, int y, int z, int step = 1)
+        public static string LoadVolume(this MainForm form, int x, int y, int z, int step = 1)
         {
             string name = TempName(".raw");
             using (BinaryWriter writer = new BinaryWriter(File.Create(name)))
