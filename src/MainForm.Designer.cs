@@ -576,12 +576,14 @@ namespace WindowsApplication19
             this.jPEGToolStripMenuItem.Name = "jPEGToolStripMenuItem";
             this.jPEGToolStripMenuItem.Size = new System.Drawing.Size(109, 22);
             this.jPEGToolStripMenuItem.Text = "JPEG";
+            this.jPEGToolStripMenuItem.Click += new System.EventHandler(this.jPEGToolStripMenuItem_Click);
             // 
             // pNGToolStripMenuItem
             // 
             this.pNGToolStripMenuItem.Name = "pNGToolStripMenuItem";
             this.pNGToolStripMenuItem.Size = new System.Drawing.Size(109, 22);
             this.pNGToolStripMenuItem.Text = "PNG";
+            this.pNGToolStripMenuItem.Click += new System.EventHandler(this.pNGToolStripMenuItem_Click);
             // 
             // textBox1
             // 
@@ -770,6 +772,7 @@ namespace WindowsApplication19
             this.clearSplattingToolStripMenuItem.Name = "clearSplattingToolStripMenuItem";
             this.clearSplattingToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
             this.clearSplattingToolStripMenuItem.Text = "Clear Splatting";
+            this.clearSplattingToolStripMenuItem.Click += new System.EventHandler(this.clearSplattingToolStripMenuItem_Click);
             // 
             // clearSurfaceToolStripMenuItem
             // 
@@ -2527,43 +2530,43 @@ namespace WindowsApplication19
 
                 if ((chkRayC1.Checked = txtRayColorPoint1.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint1.Text.ToString()), btnRayTransColor1.BackColor.R, btnRayTransColor1.BackColor.G, btnRayTransColor1.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint1.Text.ToString()), btnRayTransColor1.BackColor.R / 255.0, btnRayTransColor1.BackColor.G / 255.0, btnRayTransColor1.BackColor.B / 255.0);
                 }
                 if ((chkRayC2.Checked = txtRayColorPoint2.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint2.Text.ToString()), btnRayTransColor2.BackColor.R, btnRayTransColor2.BackColor.G, btnRayTransColor2.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint2.Text.ToString()), btnRayTransColor2.BackColor.R / 255.0, btnRayTransColor2.BackColor.G / 255.0, btnRayTransColor2.BackColor.B / 255.0);
                 }
                 if ((chkRayC3.Checked = txtRayColorPoint3.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint3.Text.ToString()), btnRayTransColor3.BackColor.R, btnRayTransColor3.BackColor.G, btnRayTransColor3.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint3.Text.ToString()), btnRayTransColor3.BackColor.R / 255.0, btnRayTransColor3.BackColor.G / 255.0, btnRayTransColor3.BackColor.B / 255.0);
                 }
                 if ((chkRayC4.Checked = txtRayColorPoint4.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint4.Text.ToString()), btnRayTransColor4.BackColor.R, btnRayTransColor4.BackColor.G, btnRayTransColor4.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint4.Text.ToString()), btnRayTransColor4.BackColor.R / 255.0, btnRayTransColor4.BackColor.G / 255.0, btnRayTransColor4.BackColor.B / 255.0);
                 }
                 if ((chkRayC5.Checked = txtRayColorPoint5.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint5.Text.ToString()), btnRayTransColor5.BackColor.R, btnRayTransColor5.BackColor.G, btnRayTransColor5.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint5.Text.ToString()), btnRayTransColor5.BackColor.R / 255.0, btnRayTransColor5.BackColor.G / 255.0, btnRayTransColor5.BackColor.B / 255.0);
                 }
                 if ((chkRayC6.Checked = txtRayColorPoint6.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint6.Text.ToString()), btnRayTransColor6.BackColor.R, btnRayTransColor6.BackColor.G, btnRayTransColor6.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint6.Text.ToString()), btnRayTransColor6.BackColor.R / 255.0, btnRayTransColor6.BackColor.G / 255.0, btnRayTransColor6.BackColor.B / 255.0);
                 }
                 if ((chkRayC7.Checked = txtRayColorPoint7.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint7.Text.ToString()), btnRayTransColor7.BackColor.R, btnRayTransColor7.BackColor.G, btnRayTransColor7.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint7.Text.ToString()), btnRayTransColor7.BackColor.R / 255.0, btnRayTransColor7.BackColor.G / 255.0, btnRayTransColor7.BackColor.B / 255.0);
                 }
                 if ((chkRayC8.Checked = txtRayColorPoint8.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint8.Text.ToString()), btnRayTransColor8.BackColor.R, btnRayTransColor8.BackColor.G, btnRayTransColor8.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint8.Text.ToString()), btnRayTransColor8.BackColor.R / 255.0, btnRayTransColor8.BackColor.G / 255.0, btnRayTransColor8.BackColor.B / 255.0);
                 }
                 if ((chkRayC9.Checked = txtRayColorPoint9.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint9.Text.ToString()), btnRayTransColor9.BackColor.R, btnRayTransColor9.BackColor.G, btnRayTransColor9.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint9.Text.ToString()), btnRayTransColor9.BackColor.R / 255.0, btnRayTransColor9.BackColor.G / 255.0, btnRayTransColor9.BackColor.B / 255.0);
                 }
                 if ((chkRayC10.Checked = txtRayColorPoint10.Text.ToString().Trim() != ""))
                 {
-                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint10.Text.ToString()), btnRayTransColor10.BackColor.R, btnRayTransColor10.BackColor.G, btnRayTransColor10.BackColor.B);
+                    colorTransferFunction.AddRGBPoint(Double.Parse(txtRayColorPoint10.Text.ToString()), btnRayTransColor10.BackColor.R / 255.0, btnRayTransColor10.BackColor.G / 255.0, btnRayTransColor10.BackColor.B / 255.0);
                 }
 
 
@@ -2982,6 +2985,7 @@ namespace WindowsApplication19
             }
            
             ren3.AddActor(skin);
+            ren3.AddActor(bone);
 
             ren3.SetBackground(RenderBg[0],RenderBg[1],RenderBg[2]);
             renWin.AddRenderer(ren3);
@@ -3350,6 +3354,20 @@ namespace WindowsApplication19
             
         }
 
+        private void clearSplattingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ren2.RemoveAllViewProps();
+                vtkFormsWindowControl3.Update();
+                vtkFormsWindowControl3.Invalidate();
+            }
+            catch
+            {
+                lblStatus.Text = "There was a problem clearing the render window.";
+            }
+        }
+
         private void trkPopSampleDim_Scroll(object sender, EventArgs e)
         {
             intPopSampleDim = trkPopSampleDim.Value;
@@ -3463,8 +3481,8 @@ namespace WindowsApplication19
                 opacityTransferFunction.RemoveAllPoints();
                 volumeMapper.RemoveAllInputs();
                
-                vtkFormsWindowControl3.Update();
-                vtkFormsWindowControl3.Invalidate();
+                vtkFormsWindowControl2.Update();
+                vtkFormsWindowControl2.Invalidate();
             }
             catch
             {
@@ -3544,6 +3562,18 @@ namespace WindowsApplication19
             AddGenericSplat(this.vtkFormsWindowControl3.GetRenderWindow());
         }
 
+        private void jPEGToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            jPEGToolStripMenuItem.Checked = true;
+            pNGToolStripMenuItem.Checked = false;
+        }
+
+        private void pNGToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            pNGToolStripMenuItem.Checked = true;
+            jPEGToolStripMenuItem.Checked = false;
+        }
+
         private void saveRayCastToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SaveFileDialog selectfiles = new SaveFileDialog();    
@@ -3557,7 +3587,7 @@ namespace WindowsApplication19
                 
                 var windowToImageFilter = new vtkWindowToImageFilter();
                 windowToImageFilter.SetInput(vtkFormsWindowControl1.GetRenderWindow());
-                var jPEGWriter = new vtkJPEGWriter();
+                vtkImageWriter jPEGWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
                 jPEGWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
                 jPEGWriter.SetFileName(selectfiles.FileName);
                 jPEGWriter.Write();
@@ -3597,7 +3627,7 @@ namespace WindowsApplication19
 
                 var windowToImageFilter = new vtkWindowToImageFilter();
                 windowToImageFilter.SetInput(vtkFormsWindowControl3.GetRenderWindow());
-                var jPEGWriter = new vtkJPEGWriter();
+                vtkImageWriter jPEGWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
                 jPEGWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
                 jPEGWriter.SetFileName(selectfiles.FileName);
                 jPEGWriter.Write();
@@ -3617,7 +3647,7 @@ namespace WindowsApplication19
 
                 var windowToImageFilter = new vtkWindowToImageFilter();
                 windowToImageFilter.SetInput(vtkFormsWindowControl2.GetRenderWindow());
-                var jPEGWriter = new vtkJPEGWriter();
+                vtkImageWriter jPEGWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
                 jPEGWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
                 jPEGWriter.SetFileName(selectfiles.FileName);
                 jPEGWriter.Write();

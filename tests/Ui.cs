@@ -70,7 +70,13 @@ namespace WindowsApplication19.Tests
         {
             object control = form.Get<object>(name);
             if (control is ToolStripItem) ((ToolStripItem)control).PerformClick();
-            else ((Button)control).PerformClick();
+            else
+            {
+                // A button clicks only when it can be seen: open its tab first, as a user does.
+                for (Control parent = ((Button)control).Parent; parent != null; parent = parent.Parent)
+                    if (parent is TabPage) ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                ((Button)control).PerformClick();
+            }
         }
 
         public static void Type(this MainForm form, string name, string text)
