@@ -2393,7 +2393,7 @@ namespace WindowsApplication19
                 shifter.Update();
                 if (bVTKFILE == false)
                 {
-                    extract.SetInputConnection(reader.GetOutputPort());
+                    extract.SetInputConnection(chkSeriesImage.Checked ? v16.GetOutputPort() : reader.GetOutputPort());
                 }
                 else
                 {
@@ -3422,7 +3422,7 @@ namespace WindowsApplication19
             X = intDimX/10;
             int i = 0;
             int idx = 0;
-            for (i = 0; i < intDimX; i+=X)
+            for (i = 0; idx < N; i = idx * intDimX / N)
             {
                 Xtmp[idx] = i;
                 idx = idx + 1;

@@ -49,8 +49,10 @@ namespace WindowsApplication19.Tests
                     form.Type(box[0], box[1]);
                 form.Get<ComboBox>("cboEndian").SelectedIndex = 1;
                 form.Type("textBox2", prefix);
-                form.Press("btnUpdate");
+                form.Type("txtSampleQuality", "2");
+                Assert.DoesNotContain("ERROR", Ui.Console(() => form.Press("btnUpdate")));
                 Assert.Equal("", Status(form));
+                Assert.Equal(new[] { 5, 4, 2 }, form.Get<vtkExtractVOI>("extract").GetOutput().Dimensions);
                 vtkImageData scaled = form.Get<vtkImageShiftScale>("shifter").GetOutput();
                 Assert.Equal(new[] { 9, 7, 3 }, scaled.Dimensions);
                 Assert.Equal(new double[] { 1, 1, 2 }, scaled.Spacing);

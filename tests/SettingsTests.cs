@@ -91,6 +91,10 @@ namespace WindowsApplication19.Tests
                 Assert.Equal(Enumerable.Range(0, 10).Select(i => (51 * i).ToString()), Texts(form, "txtRayColorPoint"));
                 form.Press("button6");
                 Assert.Equal(Enumerable.Range(0, 10).Select(i => "0." + i), Texts(form, "txtRayPoinOpacity"));
+                form.LoadVolume(39, 1, 1);
+                form.Press("button5");
+                int[] points = Texts(form, "txtRayColorPoint").Select(int.Parse).ToArray();
+                Assert.True(points[0] == 0 && points[9] < 40 && points.Zip(points.Skip(1), (a, b) => a <= b).All(rises => rises), string.Join(" ", points));
             });
         }
 
