@@ -1,6 +1,4 @@
-using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using vtk;
 using Xunit;
@@ -145,9 +143,7 @@ namespace WindowsApplication19.Tests
         {
             Ui.Run(form =>
             {
-                TrackBar bar = form.Get<TrackBar>("trkSampleQuality");
-                bar.Value = 7;
-                typeof(TrackBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { EventArgs.Empty });
+                Ui.Scroll(form.Get<TrackBar>("trkSampleQuality"), 7);
                 Assert.Equal("7", form.Get<TextBox>("txtSampleQuality").Text);
                 Assert.Equal(7, form.Get<int>("intSampleQuality"));
             });

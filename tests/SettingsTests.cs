@@ -1,7 +1,5 @@
-using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,12 +7,6 @@ namespace WindowsApplication19.Tests
 {
     public class SettingsTests
     {
-        static void Scroll(TrackBar bar, int value)
-        {
-            bar.Value = value;
-            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { EventArgs.Empty });
-        }
-
         static string[] Texts(MainForm form, string prefix)
         {
             return Enumerable.Range(1, 10).Select(i => form.Get<TextBox>(prefix + i).Text).ToArray();
@@ -136,10 +128,10 @@ namespace WindowsApplication19.Tests
         {
             Ui.Run(form =>
             {
-                Scroll(form.Get<TrackBar>("trkPointSize"), 250);
+                Ui.Scroll(form.Get<TrackBar>("trkPointSize"), 250);
                 Assert.Equal(2.5, form.dblSplatRadius);
                 Assert.Equal("2.5", form.Get<TextBox>("txtPointSize").Text);
-                Scroll(form.Get<TrackBar>("trkPopSampleDim"), 30);
+                Ui.Scroll(form.Get<TrackBar>("trkPopSampleDim"), 30);
                 Assert.Equal(30, form.intPopSampleDim);
                 Assert.Equal("30", form.Get<TextBox>("txtPopSampleRate").Text);
                 form.Type("txtPointSize", "0.25");

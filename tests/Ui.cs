@@ -86,6 +86,13 @@ namespace WindowsApplication19.Tests
             else ((Control)control).Text = text;
         }
 
+        // Moves a track bar as a user's drag does, raising its Scroll event.
+        public static void Scroll(TrackBar bar, int value)
+        {
+            bar.Value = value;
+            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { EventArgs.Empty });
+        }
+
         // Answers the next modal dialog from a timer, as a user would: a colour or a file name
         // and OK, or Cancel for null.
         public static void Answer(object answer)
