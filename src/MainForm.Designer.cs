@@ -2279,12 +2279,12 @@ namespace WindowsApplication19
             vtkInteractorStyleTrackballCamera is1 = new vtkInteractorStyleTrackballCamera();
             iren1.SetInteractorStyle((vtkInteractorObserver)is1);
 
-            vtkRenderWindowInteractor iren2 = vtkFormsWindowControl1.GetRenderWindow().GetInteractor();
+            vtkRenderWindowInteractor iren2 = vtkFormsWindowControl2.GetRenderWindow().GetInteractor();
          
             vtkInteractorStyleTrackballCamera is2 = new vtkInteractorStyleTrackballCamera();
             iren2.SetInteractorStyle((vtkInteractorObserver)is2);
 
-            vtkRenderWindowInteractor iren3 = vtkFormsWindowControl1.GetRenderWindow().GetInteractor();
+            vtkRenderWindowInteractor iren3 = vtkFormsWindowControl3.GetRenderWindow().GetInteractor();
      
             vtkInteractorStyleTrackballCamera is3 = new vtkInteractorStyleTrackballCamera();
             iren3.SetInteractorStyle((vtkInteractorObserver)is3);
@@ -2417,7 +2417,7 @@ namespace WindowsApplication19
             reader.SetFileName(strFileToRead);
             reader.Update();
 
-            dataObj.SetFieldData(reader.GetOutputDataObject(0).GetFieldData());
+            dataObj = reader.GetOutput();
 
             popSplatter.SetInput(dataObj);
             popSplatter.SetRadius(0.05);
@@ -2451,13 +2451,13 @@ namespace WindowsApplication19
             popActor2.GetProperty().SetColor(1, 0, 0);
 
             popSplatter.Update();
-            renWin.AddRenderer(ren3);
+            renWin.AddRenderer(ren2);
 
             vtkRenderWindowInteractor iren = new vtkRenderWindowInteractor();
             iren.SetRenderWindow(renWin);
 
-            ren3.AddActor(popActor2);
-            ren3.AddActor(popActor);
+            ren2.AddActor(popActor2);
+            ren2.AddActor(popActor);
             iren.Initialize();
          
         }
@@ -2486,43 +2486,43 @@ namespace WindowsApplication19
                 else
                 {
                     opacityTransferFunction.AddPoint(20, 0.0);
-                    if (txtRayPoinOpacity1.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity1.Text.ToString().Trim() != "" && txtRayColorPoint1.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint1.Text.ToString()), double.Parse(txtRayPoinOpacity1.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity2.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity2.Text.ToString().Trim() != "" && txtRayColorPoint2.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint2.Text.ToString()), double.Parse(txtRayPoinOpacity2.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity3.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity3.Text.ToString().Trim() != "" && txtRayColorPoint3.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint3.Text.ToString()), double.Parse(txtRayPoinOpacity3.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity4.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity4.Text.ToString().Trim() != "" && txtRayColorPoint4.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint4.Text.ToString()), double.Parse(txtRayPoinOpacity4.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity5.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity5.Text.ToString().Trim() != "" && txtRayColorPoint5.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint5.Text.ToString()), double.Parse(txtRayPoinOpacity5.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity6.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity6.Text.ToString().Trim() != "" && txtRayColorPoint6.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint6.Text.ToString()), double.Parse(txtRayPoinOpacity6.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity7.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity7.Text.ToString().Trim() != "" && txtRayColorPoint7.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint7.Text.ToString()), double.Parse(txtRayPoinOpacity7.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity8.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity8.Text.ToString().Trim() != "" && txtRayColorPoint8.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint8.Text.ToString()), double.Parse(txtRayPoinOpacity8.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity9.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity9.Text.ToString().Trim() != "" && txtRayColorPoint9.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint9.Text.ToString()), double.Parse(txtRayPoinOpacity9.Text.ToString()));
                     }
-                    if (txtRayPoinOpacity10.Text.ToString().Trim() != "")
+                    if (txtRayPoinOpacity10.Text.ToString().Trim() != "" && txtRayColorPoint10.Text.ToString().Trim() != "")
                     {
                         opacityTransferFunction.AddPoint(int.Parse(txtRayColorPoint10.Text.ToString()), double.Parse(txtRayPoinOpacity10.Text.ToString()));
                     }
@@ -2752,7 +2752,7 @@ namespace WindowsApplication19
                 // Call Surface Value
                 double dblSurface = double.Parse(txtSurface.Text.ToString());
                 int sStart = int.Parse(txtSurfaceStart.Text.ToString());
-                popSurface.SetValue(sStart, dblSurface);
+                popSurface.SetValue(0, dblSurface);
                 popSurface.SetValue(0, .01);
 
 
@@ -2909,7 +2909,7 @@ namespace WindowsApplication19
             }
             else
             {
-                iso.SetValue(sStart, dblSurface);
+                iso.SetValue(0, dblSurface);
             }
             
             skinNormals.SetInputConnection(iso.GetOutputPort());
@@ -2927,12 +2927,13 @@ namespace WindowsApplication19
             // Create our second isoSurface here.
 
             vtkContourFilter iso2 = new vtkContourFilter();
-            iso2.SetInputConnection(reader.GetOutputPort());
+            iso2.SetInputConnection(bVTKFILE ? readerVTK.GetOutputPort() : chkSeriesImage.Checked ? v16.GetOutputPort() : reader.GetOutputPort());
             // Get Second Value here
-            dblSurface = double.Parse(txtSurface.Text.ToString());
-            sStart = Int32.Parse(txtSurfaceStart.Text.ToString());
-
-            iso2.SetValue(sStart, dblSurface);
+            if (txtSurface2End.Text.ToString().Trim() != "")
+            {
+                dblSurface = double.Parse(txtSurface2End.Text.ToString());
+                iso2.SetValue(0, dblSurface);
+            }
 
             boneNormals.SetInputConnection(iso2.GetOutputPort());
             boneNormals.SetFeatureAngle(60);
@@ -3142,9 +3143,10 @@ namespace WindowsApplication19
 
         private void txtSampleQuality_TextChanged(object sender, EventArgs e)
         {
-            if (txtSampleQuality.Text.ToString() != "")
+            int quality;
+            if (int.TryParse(txtSampleQuality.Text.ToString(), out quality))
             {
-                intSampleQuality = int.Parse(txtSampleQuality.Text.ToString());
+                intSampleQuality = quality;
             }
         }
 
@@ -3281,7 +3283,7 @@ namespace WindowsApplication19
 	   }
         private void backgroundColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Color cChange = GetColor(btnRayTransColor1.BackColor);
+            Color cChange = GetColor(Color.FromArgb((int)(RenderBg[0] * 255), (int)(RenderBg[1] * 255), (int)(RenderBg[2] * 255)));
                 RenderBg[0] = cChange.R / 255.0;
                 RenderBg[1] = cChange.G / 255.0;
                 RenderBg[2] = cChange.B / 255.0;
@@ -3478,8 +3480,6 @@ namespace WindowsApplication19
             try
             {
                 ren3.RemoveAllViewProps();
-                opacityTransferFunction.RemoveAllPoints();
-                volumeMapper.RemoveAllInputs();
                
                 vtkFormsWindowControl2.Update();
                 vtkFormsWindowControl2.Invalidate();

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace WindowsApplication19
@@ -19,7 +20,9 @@ namespace WindowsApplication19
         }
 
         // Mono keeps a ToolStripContainer's top panel one row high and its tool strips where
-        // the designer put them: give each row its place and the panel their height.
+        // the designer put them: give each row its place and the panel their height. It also
+        // sizes a tool strip's text box to its text, so an empty one can't be clicked: give each
+        // the designer's width, 50, as its least.
         static void StackToolStrips(object sender, EventArgs e)
         {
             Application.DoEvents();
@@ -30,7 +33,12 @@ namespace WindowsApplication19
                 int height = 0;
                 foreach (ToolStripPanelRow row in container.TopToolStripPanel.Rows)
                 {
-                    foreach (Control strip in row.Controls) strip.Top = row.Bounds.Top;
+                    foreach (Control strip in row.Controls)
+                    {
+                        strip.Top = row.Bounds.Top;
+                        foreach (ToolStripItem item in ((ToolStrip)strip).Items)
+                            if (item is ToolStripTextBox) ((ToolStripTextBox)item).TextBox.MinimumSize = new Size(50, 0);
+                    }
                     height = row.Bounds.Bottom;
                 }
                 container.TopToolStripPanel.AutoSize = false;

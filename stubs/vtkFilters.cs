@@ -33,10 +33,22 @@ namespace vtk
         public void SetOrigin(double x, double y, double z) { }
     }
 
+    // Keeps its contour values; a value set past the last one adds the ones between it, at 0.
     public class vtkContourFilter : vtkPolyDataAlgorithm
     {
-        public void SetValue(int index, double value) { }
-        public void GenerateValues(int count, double first, double last) { }
+        internal List<double> Values = new List<double>();
+
+        public void SetValue(int index, double value)
+        {
+            while (Values.Count <= index) Values.Add(0);
+            Values[index] = value;
+        }
+
+        public void GenerateValues(int count, double first, double last)
+        {
+            Values.Clear();
+            for (int i = 0; i < count; i++) Values.Add(count == 1 ? first : first + i * (last - first) / (count - 1));
+        }
     }
 
     public class vtkMarchingContourFilter : vtkContourFilter { }

@@ -51,6 +51,8 @@ namespace WindowsApplication19.Tests
                 Assert.DoesNotContain("ERROR", Ui.Console(() => form.Press("btnUpdate")));
                 Assert.Equal("", Status(form));
                 Assert.Equal(new[] { 5, 4, 2 }, form.Get<vtkExtractVOI>("extract").GetOutput().Dimensions);
+                form.Press("toolStripButton2");
+                Assert.Same(form.Get<vtkVolume16Reader>("v16").GetOutput(), Ui.Contour(form.Get<vtkLODActor>("bone")).Input);
                 vtkImageData scaled = form.Get<vtkImageShiftScale>("shifter").GetOutput();
                 Assert.Equal(new[] { 9, 7, 3 }, scaled.Dimensions);
                 Assert.Equal(new double[] { 1, 1, 2 }, scaled.Spacing);
@@ -63,18 +65,7 @@ namespace WindowsApplication19.Tests
         [InlineData("BINARY")]
         public void LegacyVtkFileLoads(string format)
         {
-            string name = Ui.TempName(".vtk");
-            string header = "# vtk DataFile Version 3.0\nsmall\n" + format + "\nDATASET STRUCTURED_POINTS\nDIMENSIONS 3 2 2\n" +
-                "SPACING 1 2 3\nORIGIN 0 0 0\nPOINT_DATA 12\nSCALARS values unsigned_short 1\nLOOKUP_TABLE default\n";
-            using (BinaryWriter writer = new BinaryWriter(File.Create(name)))
-            {
-                writer.Write(System.Text.Encoding.ASCII.GetBytes(header));
-                for (int i = 0; i < 12; i++)
-                {
-                    if (format == "ASCII") writer.Write(System.Text.Encoding.ASCII.GetBytes(10 * i + " "));
-                    else writer.Write(new[] { (byte)0, (byte)(10 * i) });
-                }
-            }
+            string name = Ui.VtkFile(format);
             Ui.Run(form =>
             {
                 form.Type("txtScale", "1");
@@ -85,6 +76,8 @@ namespace WindowsApplication19.Tests
                 Assert.Equal(new[] { 3, 2, 2 }, scaled.Dimensions);
                 Assert.Equal(new double[] { 1, 2, 3 }, scaled.Spacing);
                 Assert.Equal(110, scaled.Scalars[11]);
+                form.Press("toolStripButton2");
+                Assert.Same(form.Get<vtkStructuredPointsReader>("readerVTK").GetOutput(), Ui.Contour(form.Get<vtkLODActor>("bone")).Input);
             });
         }
 

@@ -36,6 +36,10 @@ namespace WindowsApplication19.Tests
                 Assert.Equal(new[] { 1, 0, 0.2 }, volume.Property.Color.Points[64]);
                 Assert.Contains(Renderer(form, "ren1").Props, prop => prop is vtkActor && prop.Mapper is vtkPolyDataMapper);
                 Assert.Equal(Color.FromArgb(255, 255, 255), Corner(form, "vtkFormsWindowControl1"));
+                // Distributed opacities beside empty points: only the rows that have a point are added.
+                form.Press("button6");
+                form.Press("toolStripButton1");
+                Assert.Equal(new double[] { 20, 64 }, volume.Property.ScalarOpacity.Points.Keys);
             });
         }
 
@@ -48,14 +52,20 @@ namespace WindowsApplication19.Tests
                 form.dblSurface1Color = new[] { 1, 0.5, 0 };
                 form.dblSurface2Color = new[] { 0.0, 0, 1 };
                 form.Type("txtSurface1opacity", "0.7");
+                form.Type("txtSurfaceStart", "50");
                 form.Press("toolStripButton2");
                 vtkLODActor skin = form.Get<vtkLODActor>("skin"), bone = form.Get<vtkLODActor>("bone");
+                Assert.Equal(new[] { 128.0 }, Ui.Contour(skin).Values);
+                Assert.Empty(Ui.Contour(bone).Values);
                 Assert.Contains(skin, Renderer(form, "ren3").Props);
                 Assert.Contains(bone, Renderer(form, "ren3").Props);
                 Assert.Equal(new[] { 1, 0.5, 0 }, skin.GetProperty().DiffuseColor);
                 Assert.Equal(new[] { 0.0, 0, 1 }, bone.GetProperty().DiffuseColor);
                 Assert.Equal(0.7, skin.GetProperty().Opacity);
                 Assert.Contains(Renderer(form, "ren3"), form.Get<vtkFormsWindowControl>("vtkFormsWindowControl2").GetRenderWindow().Renderers);
+                form.Type("txtSurface2End", "200");
+                form.Press("toolStripButton2");
+                Assert.Equal(new[] { 200.0 }, Ui.Contour(bone).Values);
             });
         }
 
@@ -65,8 +75,10 @@ namespace WindowsApplication19.Tests
             Ui.Run(form =>
             {
                 form.LoadVolume(8, 6, 4);
+                form.Type("txtSurfaceStart", "50");
                 form.Press("toolStripButton3");
                 Assert.Equal("", form.Get<ToolStripStatusLabel>("lblStatus").Text);
+                Assert.Equal(new[] { .01 }, form.Get<vtkContourFilter>("popSurface").Values);
                 Assert.Equal(0.4, form.Get<vtkActor>("popActor").GetProperty().Opacity);
                 Assert.Contains(Renderer(form, "ren2"), form.Get<vtkFormsWindowControl>("vtkFormsWindowControl3").GetRenderWindow().Renderers);
                 form.Type("txtSplatopacity", "");
@@ -85,9 +97,12 @@ namespace WindowsApplication19.Tests
                 form.Press("button7");
                 Assert.Contains(Renderer(form, "ren2"), middle.Renderers);
                 Assert.Single(Renderer(form, "ren2").Props);
+                form.Type("textBox2", Ui.VtkFile("ASCII"));
+                form.Press("btnUpdate");
                 form.Press("button8");
-                Assert.Contains(Renderer(form, "ren3"), middle.Renderers);
-                Assert.Contains(form.Get<vtkActor>("popActor"), Renderer(form, "ren3").Props);
+                Assert.DoesNotContain(Renderer(form, "ren3"), middle.Renderers);
+                Assert.Contains(form.Get<vtkActor>("popActor"), Renderer(form, "ren2").Props);
+                Assert.Equal(new[] { 3, 2, 2 }, ((vtkImageData)form.Get<vtkGaussianSplatter>("popSplatter").Input).Dimensions);
             });
         }
 
@@ -151,6 +166,12 @@ namespace WindowsApplication19.Tests
                 form.Press("toolStripButton1");
                 Assert.Equal(new[] { 0.0, 0, 1 }, Renderer(form, "ren1").Background);
                 Assert.Equal(Color.FromArgb(0, 0, 255), Corner(form, "vtkFormsWindowControl1"));
+                // Cancel keeps the background, whatever colour ray point 1 has.
+                form.Press("button3");
+                Ui.Answer(null);
+                form.Press("backgroundColorToolStripMenuItem");
+                form.Press("toolStripButton1");
+                Assert.Equal(new[] { 0.0, 0, 1 }, Renderer(form, "ren1").Background);
             });
         }
     }

@@ -130,6 +130,32 @@ namespace WindowsApplication19.Tests
             return name;
         }
 
+        // The contour filter that feeds an actor's mapper, through the filters between them.
+        public static vtk.vtkContourFilter Contour(vtk.vtkActor actor)
+        {
+            vtk.vtkAlgorithm step = actor.Mapper;
+            while (!(step is vtk.vtkContourFilter)) step = step.Input.Producer;
+            return (vtk.vtkContourFilter)step;
+        }
+
+        // Writes a legacy .vtk file of 3 x 2 x 2 structured points, spacing 1 2 3, value i being 10 * i.
+        public static string VtkFile(string format)
+        {
+            string name = TempName(".vtk");
+            string header = "# vtk DataFile Version 3.0\nsmall\n" + format + "\nDATASET STRUCTURED_POINTS\nDIMENSIONS 3 2 2\n" +
+                "SPACING 1 2 3\nORIGIN 0 0 0\nPOINT_DATA 12\nSCALARS values unsigned_short 1\nLOOKUP_TABLE default\n";
+            using (BinaryWriter writer = new BinaryWriter(File.Create(name)))
+            {
+                writer.Write(System.Text.Encoding.ASCII.GetBytes(header));
+                for (int i = 0; i < 12; i++)
+                {
+                    if (format == "ASCII") writer.Write(System.Text.Encoding.ASCII.GetBytes(10 * i + " "));
+                    else writer.Write(new[] { (byte)0, (byte)(10 * i) });
+                }
+            }
+            return name;
+        }
+
         public static string TempName(string extension)
         {
             return Path.Combine(Path.GetTempPath(), "wa19-" + Guid.NewGuid().ToString("N") + extension);
