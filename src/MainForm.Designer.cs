@@ -2277,17 +2277,17 @@ namespace WindowsApplication19
             vtkRenderWindowInteractor iren1 = vtkFormsWindowControl1.GetRenderWindow().GetInteractor();
          
             vtkInteractorStyleTrackballCamera is1 = new vtkInteractorStyleTrackballCamera();
-            iren1.SetInteractorStyle((vtkInteractorObserver)is1);
+            iren1.SetInteractorStyle(is1);
 
             vtkRenderWindowInteractor iren2 = vtkFormsWindowControl2.GetRenderWindow().GetInteractor();
          
             vtkInteractorStyleTrackballCamera is2 = new vtkInteractorStyleTrackballCamera();
-            iren2.SetInteractorStyle((vtkInteractorObserver)is2);
+            iren2.SetInteractorStyle(is2);
 
             vtkRenderWindowInteractor iren3 = vtkFormsWindowControl3.GetRenderWindow().GetInteractor();
      
             vtkInteractorStyleTrackballCamera is3 = new vtkInteractorStyleTrackballCamera();
-            iren3.SetInteractorStyle((vtkInteractorObserver)is3);
+            iren3.SetInteractorStyle(is3);
         }
         
       
