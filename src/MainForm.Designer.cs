@@ -2741,7 +2741,6 @@ namespace WindowsApplication19
 
 
                 vtkDataSet dataObj = new vtkDataSet();
-                vtkDataObject tmp = new vtkDataObject();
                 dataObj.SetInformation(extract.GetOutput().GetInformation());
                 popSplatter.SetInputConnection(shifter.GetOutputPort());
                 popSplatter.SetSampleDimensions(intPopSampleDim, intPopSampleDim, intPopSampleDim);
@@ -2879,8 +2878,6 @@ namespace WindowsApplication19
 
             renWin.RemoveRenderer(ren3);
             ren3.RemoveAllViewProps();
-
-            new vtkLODActor();
 
             if (chkSeriesImage.Checked == false)
             {
@@ -3419,9 +3416,7 @@ namespace WindowsApplication19
         {
             // Automatically distribute points from Range of data
             const int N = 10;
-            int X = 0;
             double[] Xtmp = new double[N + 1];
-            X = intDimX/10;
             int i = 0;
             int idx = 0;
             for (i = 0; idx < N; i = idx * intDimX / N)
