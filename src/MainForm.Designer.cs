@@ -3582,10 +3582,10 @@ namespace WindowsApplication19
                 
                 var windowToImageFilter = new vtkWindowToImageFilter();
                 windowToImageFilter.SetInput(vtkFormsWindowControl1.GetRenderWindow());
-                vtkImageWriter jPEGWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
-                jPEGWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
-                jPEGWriter.SetFileName(selectfiles.FileName);
-                jPEGWriter.Write();
+                vtkImageWriter imageWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
+                imageWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
+                imageWriter.SetFileName(selectfiles.FileName);
+                imageWriter.Write();
             }
         }
 
@@ -3622,10 +3622,10 @@ namespace WindowsApplication19
 
                 var windowToImageFilter = new vtkWindowToImageFilter();
                 windowToImageFilter.SetInput(vtkFormsWindowControl3.GetRenderWindow());
-                vtkImageWriter jPEGWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
-                jPEGWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
-                jPEGWriter.SetFileName(selectfiles.FileName);
-                jPEGWriter.Write();
+                vtkImageWriter imageWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
+                imageWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
+                imageWriter.SetFileName(selectfiles.FileName);
+                imageWriter.Write();
             }
         }
 
@@ -3642,10 +3642,10 @@ namespace WindowsApplication19
 
                 var windowToImageFilter = new vtkWindowToImageFilter();
                 windowToImageFilter.SetInput(vtkFormsWindowControl2.GetRenderWindow());
-                vtkImageWriter jPEGWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
-                jPEGWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
-                jPEGWriter.SetFileName(selectfiles.FileName);
-                jPEGWriter.Write();
+                vtkImageWriter imageWriter = pNGToolStripMenuItem.Checked ? (vtkImageWriter)new vtkPNGWriter() : new vtkJPEGWriter();
+                imageWriter.SetInputConnection(windowToImageFilter.GetOutputPort());
+                imageWriter.SetFileName(selectfiles.FileName);
+                imageWriter.Write();
             }
         }
 
