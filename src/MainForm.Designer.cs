@@ -182,7 +182,7 @@ namespace WindowsApplication19
         // Set scale factor for the volume.
         public double dblScale = 128;
 
-        public double intSurfaceEnd = 128;
+        public double dblSurfaceEnd = 128;
 
         //Variables for setting image reader and top left values
         public int intDimX = 511;
@@ -2194,7 +2194,7 @@ namespace WindowsApplication19
             strFileToRead = @"c:\data\Pig.raw";
             dblScale = 128;
             gSurfaceStart = 0;
-            intSurfaceEnd = 128;
+            dblSurfaceEnd = 128;
             intDimX = 511;
             intDimY = 511;
             intDimZ = 133;
