@@ -77,7 +77,7 @@ namespace vtk
 
     public class vtkPolyDataWriter : vtkAlgorithm
     {
-        // No job writes a mesh: the stand-in writes nothing.
+        // Only ExportToMesh, which nothing calls, writes a mesh: the stand-in writes nothing.
         public void SetFileName(string name) { }
         public void SetFileTypeToASCII() { }
     }
